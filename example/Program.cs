@@ -50,10 +50,11 @@ public static class Program {
         string line;
         while ((line = Console.ReadLine()) != null)
         {
-            MethodInfo click = typeof(ShopController).GetMethod(line.Trim(), BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly | BindingFlags.IgnoreCase, Type.EmptyTypes);
+            string name = line.Trim();
+            MethodInfo click = typeof(ShopController).GetMethod(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly | BindingFlags.IgnoreCase, Type.EmptyTypes);
             if (click == null)
             {
-                Console.WriteLine("No button calls " + line.Trim());
+                Console.WriteLine("No button calls " + name);
                 continue;
             }
             click.Invoke(shop, null);
